@@ -1,0 +1,20 @@
+using torneTec.Common.MessageHandler;
+
+namespace torneTec.ModelDesk.RoadGenerator.Messages;
+
+/// <summary>
+/// Debug-level failure message with one parameter, paired with the success message code 96.
+/// </summary>
+public class MAIN_ODIC_OPEN_FAILED : BaseMessage
+{
+    public MAIN_ODIC_OPEN_FAILED(string param1)
+      : base(Severity.Debug)
+    {
+        this.ModuleName = "RoadGenerator";
+        this.MainModuleNumber = 63;
+        this.SubModuleNumber = 0;
+        this.MessageCode = 95;
+        this.DialogFormat = DialogFormat.YesNo;
+        this.AddParameter((object) param1);
+    }
+}

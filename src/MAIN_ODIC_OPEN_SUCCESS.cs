@@ -1,0 +1,20 @@
+using torneTec.Common.MessageHandler;
+
+namespace torneTec.ModelDesk.RoadGenerator.Messages;
+
+/// <summary>
+/// Information message with one parameter, the success counterpart of code 95.
+/// </summary>
+public class MAIN_ODIC_OPEN_SUCCESS : BaseMessage
+{
+    public MAIN_ODIC_OPEN_SUCCESS(string param1)
+      : base(Severity.Information)
+    {
+        this.ModuleName = "RoadGenerator";
+        this.MainModuleNumber = 63;
+        this.SubModuleNumber = 0;
+        this.MessageCode = 96;
+        this.DialogFormat = DialogFormat.YesNo;
+        this.AddParameter((object) param1);
+    }
+}
