@@ -6,6 +6,7 @@ using torneTec.Common.MessageHandler;
 using torneTec.Common.MessageHandler.MessageWrapper;
 using torneTec.Common.Automation;
 using torneTec.Common.ServiceProvider;
+using torneTec.ModelDesk.MessageHandlingInterfaces.Interfaces;
 
 namespace torneTec.ModelDesk.RoadGenerator.Messages
 {
@@ -13,7 +14,7 @@ namespace torneTec.ModelDesk.RoadGenerator.Messages
     /// Process-wide singleton that submits RoadGenerator messages through one message wrapper. It
     /// keeps a stack of open message-group contexts and a stack of saved automation flag values.
     /// </summary>
-    public class MessageManager : IDisposable
+    public class MessageManager : IMessageManager, IDisposable
     {
         /// <summary>
         /// Module identity is passed to the wrapper once in the constructor, so callers do not set
@@ -229,9 +230,8 @@ namespace torneTec.ModelDesk.RoadGenerator.Messages
                 Guid CLSID_ServiceProvider = new Guid("9AA61A2F-888C-4A19-B65C-AF6F4C0C5DE4");
                 // Each read of this property creates a new COM service-provider instance. Every
                 // use of IsAutomated pays that cost.
-                Type type = Type.GetTypeFromCLSID(CLSID_ServiceProvider);
-                // Activator.CreateInstance throws if the class is not registered. It does not
-                // return null in that case, so this property can throw rather than return null.
+                // Where COM gives no type for the class, the ServiceProvider class itself is created.
+                Type type = Type.GetTypeFromCLSID(CLSID_ServiceProvider) ?? typeof(ServiceProvider);
                 ServiceProvider serviceProvider = (ServiceProvider)Activator.CreateInstance(type);
 
                 IAutomationFlag ret = null;
