@@ -20,21 +20,21 @@ public class RoadGeneratorMessageHandlingTests
     /// <summary>
     /// Runs the action with the given standard input and returns the lines it wrote.
     /// </summary>
-    internal static string[] Console(string input, Action action)
+    internal static string[] RunOnConsole(string input, Action action)
     {
-        TextWriter output = System.Console.Out;
-        TextReader reader = System.Console.In;
+        TextWriter output = Console.Out;
+        TextReader reader = Console.In;
         var written = new StringWriter();
-        System.Console.SetOut(written);
-        System.Console.SetIn(new StringReader(input));
+        Console.SetOut(written);
+        Console.SetIn(new StringReader(input));
         try
         {
             action();
         }
         finally
         {
-            System.Console.SetOut(output);
-            System.Console.SetIn(reader);
+            Console.SetOut(output);
+            Console.SetIn(reader);
         }
         return written.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
     }
@@ -43,7 +43,7 @@ public class RoadGeneratorMessageHandlingTests
     public void SubmitWritesTheMessageAndReturnsTheAnswer()
     {
         MessageResult result = MessageResult.Invalid;
-        string[] lines = Console("No\n", () => result = handling.Submit(RoadMessages.RouteModified, "r1", "r2"));
+        string[] lines = RunOnConsole("No\n", () => result = handling.Submit(RoadMessages.RouteModified, "r1", "r2"));
 
         Assert.Equal(new[] { "RoadGenerator, Debug, RoadGenerator, 63.0.108, YesNo, r1, r2", "[Yes/No]" }, lines);
         Assert.Equal(MessageResult.No, result);
@@ -83,7 +83,7 @@ public class RoadGeneratorMessageHandlingTests
     [InlineData(RoadMessages.RouteSectionPathModified, 109)]
     public void EachRoadMessageWritesItsMessageCode(RoadMessages message, int messageCode)
     {
-        string[] lines = Console("", () => handling.Submit(message, "1", "2", "3", "4", "5"));
+        string[] lines = RunOnConsole("", () => handling.Submit(message, "1", "2", "3", "4", "5"));
 
         Assert.Contains($", 63.0.{messageCode}, ", lines[0]);
     }
@@ -92,10 +92,10 @@ public class RoadGeneratorMessageHandlingTests
     public void TooFewParametersGiveNoMessageAndNoGroup()
     {
         MessageResult result = MessageResult.Ok;
-        Assert.Empty(Console("Yes\n", () => result = handling.Submit(RoadMessages.RouteSectionPathModified, "a", "b")));
+        Assert.Empty(RunOnConsole("Yes\n", () => result = handling.Submit(RoadMessages.RouteSectionPathModified, "a", "b")));
         Assert.Equal(MessageResult.Invalid, result);
 
-        string[] lines = Console("", () =>
+        string[] lines = RunOnConsole("", () =>
         {
             handling.OpenMessageGroup(RoadMessages.StartImport, "file");
             handling.Submit(RoadMessages.ExportSuccess);
@@ -107,7 +107,7 @@ public class RoadGeneratorMessageHandlingTests
     public void LargeTableMapCountsAreNumbers()
     {
         MessageResult result = MessageResult.Invalid;
-        string[] lines = Console("", () =>
+        string[] lines = RunOnConsole("", () =>
             result = handling.Submit(RoadMessages.LargeTableMapCannotBeDisplayed, "s", "12", "10", "d", "3"));
 
         Assert.Equal(new[] { "RoadGenerator, Information, RoadGenerator, 63.0.85, OK, s, 12, 10, d, 3" }, lines);
@@ -119,7 +119,7 @@ public class RoadGeneratorMessageHandlingTests
     [Fact]
     public void GroupedMessagesStandUnderTheirGroup()
     {
-        string[] lines = Console("", () =>
+        string[] lines = RunOnConsole("", () =>
         {
             handling.OpenMessageGroup(RoadMessages.StartImport, "a", "b");
             handling.Submit(RoadMessages.ImportSuccess);
@@ -143,7 +143,7 @@ public class MessageManagerTests
     [Fact]
     public void DisposeClosesEveryOpenGroup()
     {
-        string[] lines = RoadGeneratorMessageHandlingTests.Console("", () =>
+        string[] lines = RoadGeneratorMessageHandlingTests.RunOnConsole("", () =>
         {
             MessageManager.Instance.OpenMessageGroup(new DATA_IMPORT_SUCCESS());
             MessageManager.Instance.OpenMessageGroup(new DATA_IMPORT_SUCCESS());
@@ -169,7 +169,7 @@ public class MessageManagerTests
         MessageManager.Instance.IsAutomated = true;
         try
         {
-            string[] lines = RoadGeneratorMessageHandlingTests.Console("Cancel\n", () => result = MessageManager.Instance.Submit(message));
+            string[] lines = RoadGeneratorMessageHandlingTests.RunOnConsole("Cancel\n", () => result = MessageManager.Instance.Submit(message));
             Assert.Equal(new[] { "RoadGenerator, Info, RoadGenerator, 63.0.58, clClientNoAutomationOk" }, lines);
             Assert.Equal(DialogResultCode.Ok, result);
         }
@@ -187,7 +187,7 @@ public class MessageManagerTests
         MessageManager.Instance.IsAutomated = true;
         try
         {
-            string[] lines = RoadGeneratorMessageHandlingTests.Console("No\n", () => result = MessageManager.Instance.Submit(message));
+            string[] lines = RoadGeneratorMessageHandlingTests.RunOnConsole("No\n", () => result = MessageManager.Instance.Submit(message));
             Assert.Equal("RoadGenerator, Debug, RoadGenerator, 63.0.108, YesNo, r1, r2", lines[0]);
             Assert.Equal(DialogResultCode.Ok, result);
         }
