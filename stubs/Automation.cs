@@ -22,10 +22,6 @@ namespace torneTec.Common.ServiceProvider
         /// </summary>
         private static readonly IAutomationFlag s_automationFlag = new AutomationFlag();
 
-        public ServiceProvider()
-        {
-        }
-
         /// <summary>
         /// Gives the automation flag for the id of IAutomationFlag, and null for any other id.
         /// </summary>
