@@ -54,11 +54,11 @@ namespace torneTec.ModelDesk.RoadGenerator.Messages
             //                              of dialog format too.
             //
             DialogFormat = DialogFormat.clClientNoAutomationOk;
-            // Parameters fill the placeholders in the order they are added. Here height is added
-            // first, so it fills {0}, and position fills {1}. Changing the order changes which
+            // Parameters fill the placeholders in the order they are added. Here position is added
+            // first, so it fills {0}, and height fills {1}. Changing the order changes which
             // value appears in which place.
-            AddParameter(height);
             AddParameter(position);
+            AddParameter(height);
         }
 
     }

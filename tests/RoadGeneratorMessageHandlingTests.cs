@@ -117,6 +117,17 @@ public class RoadGeneratorMessageHandlingTests
     }
 
     [Fact]
+    public void ParametersFillThePlaceholdersInTheTextsOrder()
+    {
+        string[] lines = RunOnConsole("Yes\n", () =>
+        {
+            MessageManager.Instance.Submit(new MAIN_MOTIONDESK_ROAD_BELOW_ZERO(-2, 20));
+        });
+
+        Assert.Equal("RoadGenerator, Info, RoadGenerator, 63.0.68, clClientNoAutomationOk, 20, -2", lines[0]);
+    }
+
+    [Fact]
     public void GroupedMessagesStandUnderTheirGroup()
     {
         string[] lines = RunOnConsole("", () =>
