@@ -497,15 +497,15 @@ namespace torneTec.ModelDesk.RoadGenerator.Messages
     ///  
     /// Definition: A message with MainModuleNumber=63 SubModuleNumber=0 MessageCode=25 DialogFormat=MessageBoxYesNo
     /// torneTec.Common.MessageHandler.Severity.Question;
-    /// torneTec.Common.MessageHandler.DialogParameter(Count=1)
+    /// torneTec.Common.MessageHandler.DialogParameter(Count=3)
     /// </summary>
     public class MAIN_CONVERT_QUESTION : BaseMessage
     {
         /// <summary>
-        /// This is a Yes/No question that takes one argument. Only one value is added here, and it
-        /// fills {0}, the road name.
+        /// This is a Yes/No question that takes three arguments: param1 fills {0}, the road name,
+        /// param2 {1}, the workspace it comes from, and param3 {2}, the workspace it goes to.
         /// </summary>
-        public MAIN_CONVERT_QUESTION(string param1) : base(Severity.Question)
+        public MAIN_CONVERT_QUESTION(string param1, string param2, string param3) : base(Severity.Question)
         {
             ModuleName = "RoadGenerator";           
             MainModuleNumber = 63;
@@ -513,6 +513,8 @@ namespace torneTec.ModelDesk.RoadGenerator.Messages
             MessageCode = 25;
             DialogFormat = DialogFormat.MessageBoxYesNo;
             AddParameter(param1);
+            AddParameter(param2);
+            AddParameter(param3);
         }
     }
 

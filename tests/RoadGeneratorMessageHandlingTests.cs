@@ -122,9 +122,11 @@ public class RoadGeneratorMessageHandlingTests
         string[] lines = RunOnConsole("Yes\n", () =>
         {
             MessageManager.Instance.Submit(new MAIN_MOTIONDESK_ROAD_BELOW_ZERO(-2, 20));
+            MessageManager.Instance.Submit(new MAIN_CONVERT_QUESTION("r", "from", "to"));
         });
 
         Assert.Equal("RoadGenerator, Info, RoadGenerator, 63.0.68, clClientNoAutomationOk, 20, -2", lines[0]);
+        Assert.Equal("RoadGenerator, Question, RoadGenerator, 63.0.25, MessageBoxYesNo, r, from, to", lines[1]);
     }
 
     [Fact]
