@@ -15,7 +15,7 @@ public class DATA_IMPORT_NETWORKTYPE_CHANGED : BaseMessage
         this.SubModuleNumber = 0;
         this.MessageCode = 100;
         this.DialogFormat = DialogFormat.YesNo;
-        this.AddParameter((object) param1);
-        this.AddParameter((object) param2);
+        this.AddParameter(param1);
+        this.AddParameter(param2);
     }
 }

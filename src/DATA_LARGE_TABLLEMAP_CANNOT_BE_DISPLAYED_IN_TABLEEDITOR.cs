@@ -23,10 +23,10 @@ public class DATA_LARGE_TABLLEMAP_CANNOT_BE_DISPLAYED_IN_TABLEEDITOR : BaseMessa
         this.DialogFormat = DialogFormat.OK;
         // The order of these five calls sets the placeholder positions; changing it would misplace
         // names and counts in the text.
-        this.AddParameter((object) NameOfSValue);
-        this.AddParameter((object) NrOfSValues);
-        this.AddParameter((object) BoundOfTableEditor);
-        this.AddParameter((object) NameOfDValues);
-        this.AddParameter((object) NrOfDValues);
+        this.AddParameter(NameOfSValue);
+        this.AddParameter(NrOfSValues);
+        this.AddParameter(BoundOfTableEditor);
+        this.AddParameter(NameOfDValues);
+        this.AddParameter(NrOfDValues);
     }
 }

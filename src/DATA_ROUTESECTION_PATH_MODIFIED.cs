@@ -18,8 +18,8 @@ public class DATA_ROUTESECTION_PATH_MODIFIED : BaseMessage
         this.SubModuleNumber = 0;
         this.MessageCode = 109;
         this.DialogFormat = DialogFormat.YesNo;
-        this.AddParameter((object) RouteSection);
-        this.AddParameter((object) Route);
-        this.AddParameter((object) Trajectory);
+        this.AddParameter(RouteSection);
+        this.AddParameter(Route);
+        this.AddParameter(Trajectory);
     }
 }

@@ -15,7 +15,7 @@ public class DATA_ROUTE_MODIFIED : BaseMessage
         this.SubModuleNumber = 0;
         this.MessageCode = 108;
         this.DialogFormat = DialogFormat.YesNo;
-        this.AddParameter((object) RouteName);
-        this.AddParameter((object) RoadNetworkElement);
+        this.AddParameter(RouteName);
+        this.AddParameter(RoadNetworkElement);
     }
 }

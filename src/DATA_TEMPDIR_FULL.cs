@@ -15,6 +15,6 @@ public class DATA_TEMPDIR_FULL : BaseMessage
         this.SubModuleNumber = 0;
         this.MessageCode = 75;
         this.DialogFormat = DialogFormat.YesNo;
-        this.AddParameter((object) param1);
+        this.AddParameter(param1);
     }
 }

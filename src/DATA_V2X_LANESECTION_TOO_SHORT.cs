@@ -15,7 +15,7 @@ public class DATA_V2X_LANESECTION_TOO_SHORT : BaseMessage
         this.SubModuleNumber = 0;
         this.MessageCode = 106;
         this.DialogFormat = DialogFormat.YesNo;
-        this.AddParameter((object) RoadElementName);
-        this.AddParameter((object) RoadName);
+        this.AddParameter(RoadElementName);
+        this.AddParameter(RoadName);
     }
 }

@@ -15,6 +15,6 @@ public class DATA_V2X_MISSING_GPS_INFO : BaseMessage
         this.SubModuleNumber = 0;
         this.MessageCode = 105;
         this.DialogFormat = DialogFormat.YesNo;
-        this.AddParameter((object) roadName);
+        this.AddParameter(roadName);
     }
 }

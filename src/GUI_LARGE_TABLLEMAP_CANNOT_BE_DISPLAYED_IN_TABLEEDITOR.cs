@@ -23,10 +23,10 @@ public class GUI_LARGE_TABLLEMAP_CANNOT_BE_DISPLAYED_IN_TABLEEDITOR : BaseMessag
         this.DialogFormat = DialogFormat.OK;
         // Keep this order matching the DATA variant so both texts can use the same placeholder
         // positions.
-        this.AddParameter((object) NameOfSValues);
-        this.AddParameter((object) NrOfSValues);
-        this.AddParameter((object) BoundOfTableEditor);
-        this.AddParameter((object) NameOfDValue);
-        this.AddParameter((object) NrOfDValues);
+        this.AddParameter(NameOfSValues);
+        this.AddParameter(NrOfSValues);
+        this.AddParameter(BoundOfTableEditor);
+        this.AddParameter(NameOfDValue);
+        this.AddParameter(NrOfDValues);
     }
 }

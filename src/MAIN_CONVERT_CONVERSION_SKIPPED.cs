@@ -15,6 +15,6 @@ public class MAIN_CONVERT_CONVERSION_SKIPPED : BaseMessage
         this.SubModuleNumber = 0;
         this.MessageCode = 79;
         this.DialogFormat = DialogFormat.YesNo;
-        this.AddParameter((object) param1);
+        this.AddParameter(param1);
     }
 }

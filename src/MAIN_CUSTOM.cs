@@ -15,6 +15,6 @@ public class MAIN_CUSTOM : BaseMessage
         this.SubModuleNumber = 0;
         this.MessageCode = 76;
         this.DialogFormat = DialogFormat.YesNo;
-        this.AddParameter((object) param1);
+        this.AddParameter(param1);
     }
 }

@@ -15,6 +15,6 @@ public class MAIN_EXPORT_ACTIVE_ROAD_MODIFIED : BaseMessage
         this.SubModuleNumber = 0;
         this.MessageCode = 93;
         this.DialogFormat = DialogFormat.YesNo;
-        this.AddParameter((object) param1);
+        this.AddParameter(param1);
     }
 }

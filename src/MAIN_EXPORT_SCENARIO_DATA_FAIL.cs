@@ -15,7 +15,7 @@ public class MAIN_EXPORT_SCENARIO_DATA_FAIL : BaseMessage
         this.SubModuleNumber = 0;
         this.MessageCode = 104;
         this.DialogFormat = DialogFormat.YesNo;
-        this.AddParameter((object) param1);
-        this.AddParameter((object) param2);
+        this.AddParameter(param1);
+        this.AddParameter(param2);
     }
 }

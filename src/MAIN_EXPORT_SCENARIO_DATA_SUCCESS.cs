@@ -15,6 +15,6 @@ public class MAIN_EXPORT_SCENARIO_DATA_SUCCESS : BaseMessage
         this.SubModuleNumber = 0;
         this.MessageCode = 103;
         this.DialogFormat = DialogFormat.YesNo;
-        this.AddParameter((object) param1);
+        this.AddParameter(param1);
     }
 }

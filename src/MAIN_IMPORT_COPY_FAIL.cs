@@ -15,8 +15,8 @@ public class MAIN_IMPORT_COPY_FAIL : BaseMessage
         this.SubModuleNumber = 0;
         this.MessageCode = 101;
         this.DialogFormat = DialogFormat.YesNo;
-        this.AddParameter((object) param1);
-        this.AddParameter((object) param2);
-        this.AddParameter((object) param3);
+        this.AddParameter(param1);
+        this.AddParameter(param2);
+        this.AddParameter(param3);
     }
 }

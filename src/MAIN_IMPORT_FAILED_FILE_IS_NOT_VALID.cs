@@ -15,6 +15,6 @@ public class MAIN_IMPORT_FAILED_FILE_IS_NOT_VALID : BaseMessage
         this.SubModuleNumber = 0;
         this.MessageCode = 110;
         this.DialogFormat = DialogFormat.YesNo;
-        this.AddParameter((object) fileName);
+        this.AddParameter(fileName);
     }
 }

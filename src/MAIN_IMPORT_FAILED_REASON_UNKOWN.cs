@@ -15,6 +15,6 @@ public class MAIN_IMPORT_FAILED_REASON_UNKOWN : BaseMessage
         this.SubModuleNumber = 0;
         this.MessageCode = 111;
         this.DialogFormat = DialogFormat.YesNo;
-        this.AddParameter((object) fileName);
+        this.AddParameter(fileName);
     }
 }

@@ -15,6 +15,6 @@ public class MAIN_ODIC_OPEN_SUCCESS : BaseMessage
         this.SubModuleNumber = 0;
         this.MessageCode = 96;
         this.DialogFormat = DialogFormat.YesNo;
-        this.AddParameter((object) param1);
+        this.AddParameter(param1);
     }
 }

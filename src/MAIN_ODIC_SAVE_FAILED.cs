@@ -15,6 +15,6 @@ public class MAIN_ODIC_SAVE_FAILED : BaseMessage
         this.SubModuleNumber = 0;
         this.MessageCode = 97;
         this.DialogFormat = DialogFormat.YesNo;
-        this.AddParameter((object) param1);
+        this.AddParameter(param1);
     }
 }

@@ -15,6 +15,6 @@ public class MAIN_ODIC_SAVE_SUCCESS : BaseMessage
         this.SubModuleNumber = 0;
         this.MessageCode = 98;
         this.DialogFormat = DialogFormat.YesNo;
-        this.AddParameter((object) param1);
+        this.AddParameter(param1);
     }
 }

@@ -15,6 +15,6 @@ public class MAIN_ROAD_DOWNLOAD_ERROR_ROUTE : BaseMessage
         this.SubModuleNumber = 0;
         this.MessageCode = 80;
         this.DialogFormat = DialogFormat.YesNo;
-        this.AddParameter((object) param1);
+        this.AddParameter(param1);
     }
 }

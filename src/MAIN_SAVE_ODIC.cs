@@ -15,6 +15,6 @@ public class MAIN_SAVE_ODIC : BaseMessage
         this.SubModuleNumber = 0;
         this.MessageCode = 99;
         this.DialogFormat = DialogFormat.AbortRetryIgnore;
-        this.AddParameter((object) param1);
+        this.AddParameter(param1);
     }
 }

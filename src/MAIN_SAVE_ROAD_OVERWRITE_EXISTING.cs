@@ -15,6 +15,6 @@ public class MAIN_SAVE_ROAD_OVERWRITE_EXISTING : BaseMessage
         this.SubModuleNumber = 0;
         this.MessageCode = 87;
         this.DialogFormat = DialogFormat.AbortRetryIgnore;
-        this.AddParameter((object) param1);
+        this.AddParameter(param1);
     }
 }

@@ -16,7 +16,7 @@ public class MAIN_SCENE_UPDATE_ACTIVE_OPEN_MISMATCH : BaseMessage
         this.SubModuleNumber = 0;
         this.MessageCode = 81;
         this.DialogFormat = DialogFormat.YesNo;
-        this.AddParameter((object) param1);
-        this.AddParameter((object) param2);
+        this.AddParameter(param1);
+        this.AddParameter(param2);
     }
 }

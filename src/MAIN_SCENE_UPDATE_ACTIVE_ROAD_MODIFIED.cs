@@ -15,6 +15,6 @@ public class MAIN_SCENE_UPDATE_ACTIVE_ROAD_MODIFIED : BaseMessage
         this.SubModuleNumber = 0;
         this.MessageCode = 82;
         this.DialogFormat = DialogFormat.YesNo;
-        this.AddParameter((object) param1);
+        this.AddParameter(param1);
     }
 }

@@ -16,7 +16,7 @@ public class PLUGIN_ERROR_MESSAGE : BaseMessage
         this.SubModuleNumber = 0;
         this.MessageCode = 73;
         this.DialogFormat = DialogFormat.YesNo;
-        this.AddParameter((object) param1);
-        this.AddParameter((object) param2);
+        this.AddParameter(param1);
+        this.AddParameter(param2);
     }
 }
